@@ -56,16 +56,15 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler VBto_method_Timer1_Tick = Timer1_Tick;
                 if (_Timer1 != null)
                 {
-                    _Timer1.Tick -= VBto_method_Timer1_Tick;
+                    _Timer1.Tick -= Timer1_Tick;
                 }
 
                 _Timer1 = value;
                 if (_Timer1 != null)
                 {
-                    _Timer1.Tick += VBto_method_Timer1_Tick;
+                    _Timer1.Tick += Timer1_Tick;
                 }
             }
         }
@@ -120,16 +119,15 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler VBto_method_Button1_Click_1 = Button1_Click_1;
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= VBto_method_Button1_Click_1;
+                    _Button1.Click -= Button1_Click_1;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += VBto_method_Button1_Click_1;
+                    _Button1.Click += Button1_Click_1;
                 }
             }
         }
@@ -202,16 +200,15 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler VBto_method_Timer2_Tick = Timer2_Tick;
                 if (_Timer2 != null)
                 {
-                    _Timer2.Tick -= VBto_method_Timer2_Tick;
+                    _Timer2.Tick -= Timer2_Tick;
                 }
 
                 _Timer2 = value;
                 if (_Timer2 != null)
                 {
-                    _Timer2.Tick += VBto_method_Timer2_Tick;
+                    _Timer2.Tick += Timer2_Tick;
                 }
             }
         }
@@ -572,16 +569,15 @@ namespace WindowsApplication1
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler VBto_method_Button5_Click_1 = Button5_Click_1;
                 if (_Button5 != null)
                 {
-                    _Button5.Click -= VBto_method_Button5_Click_1;
+                    _Button5.Click -= Button5_Click_1;
                 }
 
                 _Button5 = value;
                 if (_Button5 != null)
                 {
-                    _Button5.Click += VBto_method_Button5_Click_1;
+                    _Button5.Click += Button5_Click_1;
                 }
             }
         }
